@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace StarChef
+{
+    public class SelectableView : MonoBehaviour
+    {
+    }
+}
