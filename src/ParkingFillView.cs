@@ -26,8 +26,7 @@ namespace StarChef
 
         private void OnDestroy()
         {
-            ParkingFillView obj = this;
-            UnityEngine.Object.DestroyObject(obj.gameObject);
+            UnityEngine.Object.DestroyObject(gameObject);
         }
     }
 }

@@ -54,8 +54,7 @@ namespace StarChef
         /// </summary>
         private void OnDestroy()
         {
-            RecipeFillView obj = this;
-            UnityEngine.Object.DestroyObject(obj.gameObject);
+            UnityEngine.Object.DestroyObject(gameObject);
         }
     }
 }
