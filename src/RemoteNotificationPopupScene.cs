@@ -54,7 +54,7 @@ namespace StarChef
                 {
                     // Each texture name is recorded once. A null list or a failed load (null
                     // texture) records nothing.
-                    if ((mLoadedTextureNames != null && texObj != null) && !mLoadedTextureNames.Contains(texObj.name))
+                    if (mLoadedTextureNames != null && texObj != null && !mLoadedTextureNames.Contains(texObj.name))
                     {
                         mLoadedTextureNames.Add(texObj.name);
                     }
