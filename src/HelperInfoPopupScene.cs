@@ -7,7 +7,7 @@ namespace StarChef
     {
         public Text mDescriptionText;
 
-        public HelperInfoPopupScene() : base()
+        public HelperInfoPopupScene()
         {
         }
 

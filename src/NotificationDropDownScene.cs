@@ -7,7 +7,7 @@ namespace StarChef
     {
         public Text m_notificationDesc;
 
-        public NotificationDropDownScene() : base()
+        public NotificationDropDownScene()
         {
         }
 

@@ -20,7 +20,7 @@ namespace StarChef
         public GameObject m_CompleteAnim;
         public Text m_BenefitText;
 
-        public ParkingFillView() : base()
+        public ParkingFillView()
         {
         }
 

@@ -45,7 +45,7 @@ namespace StarChef
         public GameObject mCoinIcon2;
         public GameObject mFlyTextRefHolder;
 
-        public RecipeFillView() : base()
+        public RecipeFillView()
         {
         }
 

@@ -9,7 +9,7 @@ namespace StarChef
         public Text mDescriptionText;
         public Image mNotificationIcon;
 
-        public RemoteNotificationPopupScene() : base()
+        public RemoteNotificationPopupScene()
         {
         }
 
